@@ -1,7 +1,8 @@
 using Microsoft.Practices.Composite.Events;
 using Microsoft.Practices.Composite.Modularity;
 using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
+using Unity.Lifetime;
 using Melrivex.HappyNet.Silverlight.Modules.BackOffice.Services;
 using Melrivex.HappyNet.Silverlight.Modules.BackOffice.Controllers;
 using Melrivex.HappyNet.Silverlight.Modules.BackOffice.Views;

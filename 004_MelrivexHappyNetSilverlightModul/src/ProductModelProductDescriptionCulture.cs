@@ -1,4 +1,4 @@
-namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference {
+namespace Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference {
     using System.Runtime.Serialization;
     using System;
     
@@ -8,28 +8,28 @@ namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceRefe
     [System.Runtime.Serialization.DataContractAttribute(Name="ProductModelProductDescriptionCulture", Namespace="http://schemas.datacontract.org/2004/07/Melrivex.HappyNet.Server.Entities", IsReference=true)]
     public class ProductModelProductDescriptionCulture : EntityObject {
         
-        private Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.Culture CultureField;
+        private Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.Culture CultureField;
         
         private string CultureIDField;
         
-        private Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.EntityReferenceOfCulturevFWqYFi_P CultureReferenceField;
+        private Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.EntityReferenceOfCulturevFWqYFi_P CultureReferenceField;
         
         private System.DateTime ModifiedDateField;
         
-        private Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.ProductDescription ProductDescriptionField;
+        private Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.ProductDescription ProductDescriptionField;
         
         private int ProductDescriptionIDField;
         
-        private Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.EntityReferenceOfProductDescriptionvFWqYFi_P ProductDescriptionReferenceField;
+        private Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.EntityReferenceOfProductDescriptionvFWqYFi_P ProductDescriptionReferenceField;
         
-        private Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.ProductModel ProductModelField;
+        private Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.ProductModel ProductModelField;
         
         private int ProductModelIDField;
         
-        private Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.EntityReferenceOfProductModelvFWqYFi_P ProductModelReferenceField;
+        private Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.EntityReferenceOfProductModelvFWqYFi_P ProductModelReferenceField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.Culture Culture {
+        public Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.Culture Culture {
             get {
                 return this.CultureField;
             }
@@ -55,7 +55,7 @@ namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceRefe
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.EntityReferenceOfCulturevFWqYFi_P CultureReference {
+        public Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.EntityReferenceOfCulturevFWqYFi_P CultureReference {
             get {
                 return this.CultureReferenceField;
             }
@@ -81,7 +81,7 @@ namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceRefe
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.ProductDescription ProductDescription {
+        public Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.ProductDescription ProductDescription {
             get {
                 return this.ProductDescriptionField;
             }
@@ -107,7 +107,7 @@ namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceRefe
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.EntityReferenceOfProductDescriptionvFWqYFi_P ProductDescriptionReference {
+        public Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.EntityReferenceOfProductDescriptionvFWqYFi_P ProductDescriptionReference {
             get {
                 return this.ProductDescriptionReferenceField;
             }
@@ -120,7 +120,7 @@ namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceRefe
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.ProductModel ProductModel {
+        public Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.ProductModel ProductModel {
             get {
                 return this.ProductModelField;
             }
@@ -146,7 +146,7 @@ namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceRefe
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.EntityReferenceOfProductModelvFWqYFi_P ProductModelReference {
+        public Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.EntityReferenceOfProductModelvFWqYFi_P ProductModelReference {
             get {
                 return this.ProductModelReferenceField;
             }

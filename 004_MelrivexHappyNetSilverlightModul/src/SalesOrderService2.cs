@@ -1,4 +1,4 @@
-namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference {
+namespace Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference {
     using System.Runtime.Serialization;
     using System;
     
@@ -8,22 +8,22 @@ namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceRefe
     [System.Runtime.Serialization.DataContractAttribute(Name="ProductModelIllustration", Namespace="http://schemas.datacontract.org/2004/07/Melrivex.HappyNet.Server.Entities", IsReference=true)]
     public class ProductModelIllustration : EntityObject {
         
-        private Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.Illustration IllustrationField;
+        private Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.Illustration IllustrationField;
         
         private int IllustrationIDField;
         
-        private Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.EntityReferenceOfIllustrationvFWqYFi_P IllustrationReferenceField;
+        private Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.EntityReferenceOfIllustrationvFWqYFi_P IllustrationReferenceField;
         
         private System.DateTime ModifiedDateField;
         
-        private Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.ProductModel ProductModelField;
+        private Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.ProductModel ProductModelField;
         
         private int ProductModelIDField;
         
-        private Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.EntityReferenceOfProductModelvFWqYFi_P ProductModelReferenceField;
+        private Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.EntityReferenceOfProductModelvFWqYFi_P ProductModelReferenceField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.Illustration Illustration {
+        public Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.Illustration Illustration {
             get {
                 return this.IllustrationField;
             }
@@ -49,7 +49,7 @@ namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceRefe
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.EntityReferenceOfIllustrationvFWqYFi_P IllustrationReference {
+        public Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.EntityReferenceOfIllustrationvFWqYFi_P IllustrationReference {
             get {
                 return this.IllustrationReferenceField;
             }
@@ -75,7 +75,7 @@ namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceRefe
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.ProductModel ProductModel {
+        public Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.ProductModel ProductModel {
             get {
                 return this.ProductModelField;
             }
@@ -101,7 +101,7 @@ namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceRefe
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.EntityReferenceOfProductModelvFWqYFi_P ProductModelReference {
+        public Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.EntityReferenceOfProductModelvFWqYFi_P ProductModelReference {
             get {
                 return this.ProductModelReferenceField;
             }
@@ -125,7 +125,7 @@ namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceRefe
         
         private System.DateTime ModifiedDateField;
         
-        private System.Collections.ObjectModel.ObservableCollection<Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.ProductModelIllustration> ProductModelIllustrationField;
+        private System.Collections.ObjectModel.ObservableCollection<Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.ProductModelIllustration> ProductModelIllustrationField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Diagram {
@@ -167,7 +167,7 @@ namespace Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceRefe
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.ObjectModel.ObservableCollection<Melrivex.HappyNet.Silverlight.Modules.SalesOrder.SalesOrderServiceReference.ProductModelIllustration> ProductModelIllustration {
+        public System.Collections.ObjectModel.ObservableCollection<Melrivex.HappyNet.Silverlight.Modules.BackOffice.OrdersServiceReference.ProductModelIllustration> ProductModelIllustration {
             get {
                 return this.ProductModelIllustrationField;
             }

@@ -31,7 +31,7 @@ namespace Melrivex.HappyNet.Server
         public static ServiceHosts Start()
         {
             var serviceHosts = new ServiceHosts();
-            foreach (var serviceType in new[] { typeof(ProductionService) })
+            foreach (var serviceType in new[] { typeof(ProductionService), typeof(OrdersService) })
             {
                 var host = new ServiceHost(serviceType);
                 host.Open();

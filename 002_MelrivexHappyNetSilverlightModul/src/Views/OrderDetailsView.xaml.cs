@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 
 namespace Melrivex.HappyNet.Silverlight.Modules.BackOffice.Views
@@ -12,7 +13,12 @@ namespace Melrivex.HappyNet.Silverlight.Modules.BackOffice.Views
             // The model is the DataContext itself. The getter returns null when DataContext is
             // unset or holds another type.
             get { return DataContext as IOrderDetailsViewModel; }
-            set { DataContext = value; }
+            set
+            {
+                DataContext = value;
+                value.PropertyChanged += (sender, e) => UpdateDetailsVisibility();
+                UpdateDetailsVisibility();
+            }
         }
 
         #endregion
@@ -23,6 +29,16 @@ namespace Melrivex.HappyNet.Silverlight.Modules.BackOffice.Views
         public OrderDetailsView()
         {
             InitializeComponent();
+        }
+
+        #endregion
+
+        // --------------------------------------------------------------------
+        #region Methods
+
+        private void UpdateDetailsVisibility()
+        {
+            VisualStateManager.GoToState(this, Model.Order != null ? "DetailsVisible" : "NoDetails", true);
         }
 
         #endregion

@@ -1,0 +1,7 @@
+namespace Melrivex.HappyNet.Silverlight.Modules.BackOffice.Views
+{
+    public interface IOrdersListView
+    {
+        IOrdersListViewModel Model { get; set; }
+    }
+}
