@@ -17,13 +17,12 @@ namespace Melrivex.HappyNet.Server
 
         public List<ProductModel> GetProducts(string lang, string countryCode)
         {
-            return Models().Select(m => ToProductModel(m, lang)).OrderBy(m => m.CustomOrder).ToList();
+            return ToProductModels(Models(), lang);
         }
 
         public List<ProductModel> GetProductsByCategory(List<int> subCategoryIDs, string lang, string countryCode)
         {
-            return Models().Where(m => subCategoryIDs.Contains((int)m.Attribute("subcategory")))
-                .Select(m => ToProductModel(m, lang)).OrderBy(m => m.CustomOrder).ToList();
+            return ToProductModels(Models().Where(m => subCategoryIDs.Contains((int)m.Attribute("subcategory"))), lang);
         }
 
         public ProductPhoto GetProductPrimaryPhoto(int productID)
@@ -72,6 +71,11 @@ namespace Melrivex.HappyNet.Server
         private static IEnumerable<XElement> Photos()
         {
             return Models().Elements("photo");
+        }
+
+        private static List<ProductModel> ToProductModels(IEnumerable<XElement> models, string lang)
+        {
+            return models.Select(m => ToProductModel(m, lang)).OrderBy(m => m.CustomOrder).ToList();
         }
 
         private static ProductModel ToProductModel(XElement model, string lang)

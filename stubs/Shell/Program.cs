@@ -16,6 +16,8 @@ namespace Melrivex.HappyNet.Shell
 {
     public static class Program
     {
+        private const string Usage = "Commands: page N, select ID, quit";
+
         private static readonly object console = new object();
 
         public static void Main()
@@ -41,7 +43,7 @@ namespace Melrivex.HappyNet.Shell
                 PrintList(list);
             }
             PrintDetails(details);
-            Print("Commands: page N, select ID, quit");
+            Print(Usage);
 
             string line;
             while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
@@ -50,7 +52,7 @@ namespace Melrivex.HappyNet.Shell
                 int number;
                 if (words.Length != 2 || !int.TryParse(words[1], out number))
                 {
-                    Print("Commands: page N, select ID, quit");
+                    Print(Usage);
                 }
                 else if (words[0] == "page")
                 {
@@ -67,7 +69,7 @@ namespace Melrivex.HappyNet.Shell
                 }
                 else
                 {
-                    Print("Commands: page N, select ID, quit");
+                    Print(Usage);
                 }
             }
         }
