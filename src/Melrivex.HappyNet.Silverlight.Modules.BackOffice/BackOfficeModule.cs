@@ -48,8 +48,7 @@ namespace Melrivex.HappyNet.Silverlight.Modules.BackOffice
         {
             // The controller is registered as a container singleton, so this is the same instance
             // any later Resolve returns.
-            var ctrl = container.Resolve<IOrdersController>();
-            ctrl.Run();
+            container.Resolve<IOrdersController>().Run();
         }
 
         private void RegisterTypesAndServices()
